@@ -18,17 +18,25 @@ namespace Blt_Tof_Model3d.Tests
         // Runs the built program under Mono as a user does, and returns what it printed.
         static string Run(string store, string arguments = "")
         {
+            int exitCode;
+            return Run(store, arguments, out exitCode);
+        }
+
+        static string Run(string store, string arguments, out int exitCode)
+        {
             var start = new ProcessStartInfo("mono", "Blt_Tof_Model3d.exe " + arguments)
             {
                 WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory,
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
+                RedirectStandardError = true,
             };
             start.EnvironmentVariables["XDG_DATA_HOME"] = store;
             using (Process process = Process.Start(start))
             {
                 string output = process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
+                exitCode = process.ExitCode;
                 return output;
             }
         }
@@ -43,6 +51,29 @@ namespace Blt_Tof_Model3d.Tests
                 "ApplicationVersion=", "barCamera=0", "barCoordSys=0", "colorChannelId=Distance", "colorMode=Default",
                 "displayStyle=0", "dotStyle=0", "fovH=90", "fovV=60", "nrOfFramesToAvg=1", "tbScaleMax=", "tbScaleMin=", "title=",
             }, lines);
+        }
+
+        [Fact]
+        public void ChangedSettingsAreKeptForTheNextStart()
+        {
+            string store = NewStore();
+            Run(store, "dotStyle=2 title=Lab");
+            string output = Run(store);
+            Assert.Contains("dotStyle=2\n", output);
+            Assert.Contains("title=Lab\n", output);
+            Assert.Contains("colorMode=Default\n", output);
+        }
+
+        [Theory]
+        [InlineData("dotStyle=2 nosuch=1")]
+        [InlineData("dotStyle=abc")]
+        public void WrongArgumentIsRefusedAndNothingSaved(string arguments)
+        {
+            string store = NewStore();
+            int exitCode;
+            Run(store, arguments, out exitCode);
+            Assert.Equal(1, exitCode);
+            Assert.Contains("dotStyle=0\n", Run(store));
         }
     }
 }
